@@ -1,0 +1,5 @@
+namespace DevExpress.XtraSpreadsheet {
+	public interface ISpreadsheetControl {
+		InnerSpreadsheetControl InnerControl { get; }
+	}
+}
