@@ -21,8 +21,8 @@ namespace DevExpress.Xpf.Spreadsheet.Extensions.Internal {
 		/// 220 gives a width of about 1008.3.
 		/// </summary>
 		public static ImageSource ToImageSource(this System.Drawing.Image image, float targetDpi) {
-			System.Windows.Size targetSize = new System.Windows.Size((double)(image.Width * targetDpi / image.HorizontalResolution),
-				(double)(image.Height * targetDpi / image.VerticalResolution));
+			System.Windows.Size targetSize = new System.Windows.Size(image.Width * targetDpi / image.HorizontalResolution,
+				image.Height * targetDpi / image.VerticalResolution);
 			return image.ToImageSource(targetSize);
 		}
 		public static ImageSource ToImageSource(this System.Drawing.Image image, System.Windows.Size targetSize) {
