@@ -25,12 +25,11 @@ namespace DevExpress.Xpf.Spreadsheet.Internal {
 			}
 		}
 		public object ConvertBack(object value, Type targetType, object parameter, CultureInfo culture) {
-			const bool checkedValue = true;
 			bool? state = (bool?)value;
 			switch (state) {
 				case false:
 					return CheckState.Unchecked;
-				case checkedValue:
+				case true:
 					return CheckState.Checked;
 				// Null becomes Indeterminate.
 				default:
